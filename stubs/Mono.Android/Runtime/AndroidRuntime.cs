@@ -171,6 +171,10 @@ namespace Android.Runtime {
 		public static unsafe double CallDoubleMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => (double) Call (handle, methodId, parameters)!;
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => Vm.Handle (Call (handle, methodId, parameters));
 	}
+}
+
+namespace Java.Interop {
+	using Android.Runtime;
 
 	/// <summary>Keeps what is registered: managed types by JNI name, and package lookups.</summary>
 	public static class TypeManager {

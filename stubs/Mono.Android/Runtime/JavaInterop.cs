@@ -85,7 +85,7 @@ namespace Java.Interop {
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 			StaticFields = new JniStaticFields (this);
-			global::Android.Runtime.TypeManager.See (managedPeerType.Assembly);
+			TypeManager.See (managedPeerType.Assembly);
 		}
 
 		public string JniPeerTypeName { get; }

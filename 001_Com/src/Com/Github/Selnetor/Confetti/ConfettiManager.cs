@@ -441,6 +441,91 @@ namespace Com.Github.Selnetor.Confetti
 		}
 #pragma warning restore 0169
 
+		#region "Event implementation for Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener"
+
+		/// <summary>
+		/// All four events share one implementor, created with the first handler and set as the
+		/// manager's listener. The reference is weak: the Java listener keeps the implementor
+		/// alive, not this field. Once the last handler is removed, the listener is unset.
+		/// </summary>
+		WeakReference? weak_implementor_SetConfettiAnimationListener;
+
+		global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor __CreateIConfettiAnimationListenerImplementor ()
+		{
+			return new global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor (this);
+		}
+
+		public event EventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.AnimationEndEventArgs> AnimationEnd {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						__CreateIConfettiAnimationListenerImplementor,
+						// SetConfettiAnimationListener returns the manager, so it is wrapped to fit Action.
+						__v => SetConfettiAnimationListener (__v),
+						__h => __h.OnAnimationEndHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor.__IsEmpty,
+						__v => SetConfettiAnimationListener (null),
+						__h => __h.OnAnimationEndHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.AnimationStartEventArgs> AnimationStart {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						__CreateIConfettiAnimationListenerImplementor,
+						__v => SetConfettiAnimationListener (__v),
+						__h => __h.OnAnimationStartHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor.__IsEmpty,
+						__v => SetConfettiAnimationListener (null),
+						__h => __h.OnAnimationStartHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.ConfettoEnterEventArgs> ConfettoEnter {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						__CreateIConfettiAnimationListenerImplementor,
+						__v => SetConfettiAnimationListener (__v),
+						__h => __h.OnConfettoEnterHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor.__IsEmpty,
+						__v => SetConfettiAnimationListener (null),
+						__h => __h.OnConfettoEnterHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.ConfettoExitEventArgs> ConfettoExit {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						__CreateIConfettiAnimationListenerImplementor,
+						__v => SetConfettiAnimationListener (__v),
+						__h => __h.OnConfettoExitHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListener, global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor>(
+						ref weak_implementor_SetConfettiAnimationListener,
+						global::Com.Github.Selnetor.Confetti.ConfettiManager.IConfettiAnimationListenerImplementor.__IsEmpty,
+						__v => SetConfettiAnimationListener (null),
+						__h => __h.OnConfettoExitHandler -= value);
+			}
+		}
+
+		#endregion
+
 		/// <java-name>setEmissionDuration</java-name>
 		[global::Android.Runtime.Register ("setEmissionDuration", "(J)Lcom/github/selnetor/confetti/ConfettiManager;", "GetSetEmissionDuration_JHandler")]
 		public virtual unsafe global::Com.Github.Selnetor.Confetti.ConfettiManager SetEmissionDuration (long emissionDurationInMillis)
@@ -1574,7 +1659,9 @@ namespace Com.Github.Selnetor.Confetti
 				// ConfettiManager as a hidden first argument. The signature is built from the
 				// declaring type's JNI name and must match the one in the Register attribute
 				// above.
-				string ctorSignature = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V";
+				// The adapter type is named here rather than GetType (): a managed subclass is
+				// not nested in ConfettiManager, so its declaring type differs.
+				string ctorSignature = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (ConfettiAnimationListenerAdapter).DeclaringType) + ";)V";
 				// The signature string is computed before this check, but it is only used when the
 				// Java object still has to be created here.
 				if (Handle != IntPtr.Zero)
