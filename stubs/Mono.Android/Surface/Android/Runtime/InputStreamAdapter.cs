@@ -1,0 +1,25 @@
+// Stand-in of Mono.Android's Android.Runtime.InputStreamAdapter: hands a .NET Stream to Java as a
+// java.io.InputStream (the Java-side mono.android.runtime.InputStreamAdapter reads the Stream).
+// Only the member the bindings call.
+using System;
+using System.IO;
+using Java.Interop;
+
+namespace Android.Runtime {
+	[Register ("mono/android/runtime/InputStreamAdapter", DoNotGenerateAcw=true)]
+	public class InputStreamAdapter : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("mono/android/runtime/InputStreamAdapter", typeof (InputStreamAdapter));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected InputStreamAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>A local reference to a new Java InputStream over the stream; null gives IntPtr.Zero.</summary>
+		public static IntPtr ToLocalJniHandle (Stream? value) =>
+			value == null ? IntPtr.Zero : JavaVm.Vm.Handle (new JavaVm.Host.IO.InputStreamAdapterJ (value));
+	}
+}
