@@ -86,6 +86,7 @@ namespace JavaVm {
 
 		readonly Dictionary<string, JMethod> methods = new Dictionary<string, JMethod> ();
 		readonly Dictionary<string, JMethod?> resolved = new Dictionary<string, JMethod?> ();
+		bool reflected;
 
 		JClass (string name, JClass? super, Type? standIn, bool isInterface)
 		{
@@ -216,23 +217,17 @@ namespace JavaVm {
 
 		JMethod? Declared (string key)
 		{
-			if (methods.TryGetValue (key, out var m))
-				return m;
-			if (StandIn == null || ManagedType != null || StandIn == typeof (string))
-				return null;
-			// The stand-in's own members (DeclaredOnly): a superclass's come from its own JClass.
-			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
-			foreach (var mi in StandIn.GetMethods (flags)) {
-				if (mi.IsSpecialName)
-					continue;
-				var k = mi.Name + "." + SignatureOf (mi);
-				methods.TryAdd (k, new ReflectedMethod (mi.Name, SignatureOf (mi), mi));
+			if (!reflected && StandIn != null && ManagedType == null && StandIn != typeof (string)) {
+				// The stand-in's own members (DeclaredOnly): a superclass's come from its own JClass.
+				const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+				foreach (var mi in StandIn.GetMethods (flags))
+					if (!mi.IsSpecialName)
+						methods.TryAdd (mi.Name + "." + SignatureOf (mi), new ReflectedMethod (mi.Name, SignatureOf (mi), mi));
+				foreach (var ci in StandIn.GetConstructors (BindingFlags.Public | BindingFlags.Instance))
+					methods.TryAdd ("<init>." + SignatureOf (ci), new ReflectedMethod ("<init>", SignatureOf (ci), ci));
 			}
-			foreach (var ci in StandIn.GetConstructors (BindingFlags.Public | BindingFlags.Instance)) {
-				var k = "<init>." + SignatureOf (ci);
-				methods.TryAdd (k, new ReflectedMethod ("<init>", SignatureOf (ci), ci));
-			}
-			return methods.TryGetValue (key, out m) ? m : null;
+			reflected = true;
+			return methods.TryGetValue (key, out var m) ? m : null;
 		}
 
 		/// <summary>The constructor of this exact class with that signature.</summary>
@@ -256,12 +251,14 @@ namespace JavaVm {
 		internal void AddManaged (string name, string signature, Func<Delegate> connector) =>
 			methods.TryAdd (name + "." + signature, new ManagedMethod (name, signature, connector));
 
+		/// <summary>Registers a Java exception class with no stand-in of its own (its objects are ThrowableJ).</summary>
 		internal static JClass NewThrowable (string name, JClass super)
 		{
-			var c = new JClass (name, super, typeof (ThrowableJ), false);
-			lock (gate)
-				byName.TryAdd (name, c);
-			return c;
+			lock (gate) {
+				if (!byName.TryGetValue (name, out var c))
+					byName [name] = c = new JClass (name, super, typeof (ThrowableJ), false);
+				return c;
+			}
 		}
 
 		/// <summary>The class for a managed type: its Java class if it is a binding type, else its ACW class.</summary>

@@ -89,30 +89,14 @@ namespace JavaVm {
 
 		static ThrowableJ NewThrowable (string className, string? message)
 		{
-			var t = (ThrowableJ) RuntimeHelpers.GetUninitializedObject (typeof (ThrowableJ));
+			var t = new ThrowableJ (message);
 			t.SetClass (ThrowableClass (className));
-			typeof (ThrowableJ).GetConstructor (new [] { typeof (string) })!.Invoke (t, new object?[] { message });
 			return t;
 		}
 
-		static readonly Dictionary<string, JClass> thrownClasses = new Dictionary<string, JClass> ();
-
-		/// <summary>The class of a thrown exception: a stand-in's, else one made under its known superclass.</summary>
-		static JClass ThrowableClass (string name)
-		{
-			lock (gate) {
-				if (thrownClasses.TryGetValue (name, out var c))
-					return c;
-			}
-			var found = JClass.Find (name);
-			if (found == null) {
-				var super = throwables.TryGetValue (name, out var s) ? s : "java/lang/RuntimeException";
-				found = JClass.NewThrowable (name, ThrowableClass (super));
-			}
-			lock (gate)
-				thrownClasses [name] = found;
-			return found;
-		}
+		/// <summary>The class of a thrown exception: a stand-in's or one made before, else one made under its known superclass.</summary>
+		static JClass ThrowableClass (string name) =>
+			JClass.Find (name) ?? JClass.NewThrowable (name, ThrowableClass (throwables.TryGetValue (name, out var super) ? super : "java/lang/RuntimeException"));
 
 		/// <summary>Turns any exception caught on the Java side into a Java throwable.</summary>
 		public static ThrowableJ ToThrowable (Exception e)

@@ -1,5 +1,6 @@
 // Stand-in for the Java class java.io.InputStream (abstract in Java): a byte source that reads from
-// a .NET Stream. Subclasses without a Stream of their own (ZipInputStream) override read.
+// a .NET Stream. A subclass whose bytes come from another stream over time (ZipInputStream: the
+// current entry) gives that one as Current.
 using System.IO;
 
 namespace JavaVm.Host.IO {
@@ -9,12 +10,18 @@ namespace JavaVm.Host.IO {
 
 		internal InputStreamJ (Stream? source) { this.source = source; }
 
+		/// <summary>The stream read now; none: the end.</summary>
+		protected virtual Stream? Current => source;
+
 		/// <summary>Reads up to len bytes into b at off; -1 at the end of the stream.</summary>
-		public virtual int read (byte[] b, int off, int len)
+		public int read (byte[] b, int off, int len)
 		{
+			var current = Current;
+			if (current == null)
+				return -1;
 			if (len == 0)
 				return 0;
-			int n = source!.Read (b, off, len);
+			int n = current.Read (b, off, len);
 			return n == 0 ? -1 : n;
 		}
 

@@ -33,15 +33,7 @@ namespace JavaVm.Host.IO {
 			return new ZipEntryJ (current.FullName);
 		}
 
-		public override int read (byte[] b, int off, int len)
-		{
-			if (entry == null)
-				return -1;
-			if (len == 0)
-				return 0;
-			int n = entry.Read (b, off, len);
-			return n == 0 ? -1 : n;
-		}
+		protected override Stream? Current => entry;
 
 		public override void close ()
 		{
