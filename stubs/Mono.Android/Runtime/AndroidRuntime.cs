@@ -18,7 +18,6 @@ namespace Android.Runtime {
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public enum JniHandleOwnership {
@@ -46,12 +45,7 @@ namespace Android.Runtime {
 	public struct JValue {
 		[System.Runtime.InteropServices.FieldOffset (0)] JniArgumentValue value;
 
-		public JValue (bool value) { this.value = new JniArgumentValue (value); }
-		public JValue (int value) { this.value = new JniArgumentValue (value); }
-		public JValue (long value) { this.value = new JniArgumentValue (value); }
 		public JValue (float value) { this.value = new JniArgumentValue (value); }
-		public JValue (double value) { this.value = new JniArgumentValue (value); }
-		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject? value) { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 
 		internal object? As (string descriptor) => value.As (descriptor);
@@ -164,11 +158,7 @@ namespace Android.Runtime {
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => Call (handle, methodId, parameters);
-		public static unsafe bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => (bool) Call (handle, methodId, parameters)!;
-		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => (int) Call (handle, methodId, parameters)!;
-		public static unsafe long CallLongMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => (long) Call (handle, methodId, parameters)!;
 		public static unsafe float CallFloatMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => (float) Call (handle, methodId, parameters)!;
-		public static unsafe double CallDoubleMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => (double) Call (handle, methodId, parameters)!;
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* parameters) => Vm.Handle (Call (handle, methodId, parameters));
 	}
 }

@@ -10,7 +10,6 @@ namespace Java.Interop {
 	public readonly struct JniObjectReference {
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>One JNI argument: a union of the Java primitive types and a reference.</summary>
@@ -27,9 +26,7 @@ namespace Java.Interop {
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 
 		/// <summary>Reads the arguments of a signature as Java values.</summary>
 		internal static unsafe object?[] Read (string signature, JniArgumentValue* args)
@@ -79,7 +76,6 @@ namespace Java.Interop {
 	public class JniPeerMembers {
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
@@ -88,7 +84,6 @@ namespace Java.Interop {
 			TypeManager.See (managedPeerType.Assembly);
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
@@ -154,24 +149,16 @@ namespace Java.Interop {
 		static JniObjectReference Ref (object? value) => new JniObjectReference (Vm.Handle (value));
 
 		public unsafe void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (id, self, parameters, null);
-		public unsafe bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (id, self, parameters, null)!;
 		public unsafe int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (id, self, parameters, null)!;
-		public unsafe long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (long) Invoke (id, self, parameters, null)!;
 		public unsafe float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (float) Invoke (id, self, parameters, null)!;
-		public unsafe double InvokeVirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (double) Invoke (id, self, parameters, null)!;
 		public unsafe JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Invoke (id, self, parameters, null));
 
 		public unsafe void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (id, self, parameters, true);
 		public unsafe bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (id, self, parameters, true)!;
 		public unsafe int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (id, self, parameters, true)!;
-		public unsafe long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (long) Invoke (id, self, parameters, true)!;
-		public unsafe float InvokeAbstractSingleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (float) Invoke (id, self, parameters, true)!;
 		public unsafe double InvokeAbstractDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (double) Invoke (id, self, parameters, true)!;
 		public unsafe JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Invoke (id, self, parameters, true));
 
-		public unsafe void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (id, self, parameters, false);
-		public unsafe bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (id, self, parameters, false)!;
-		public unsafe int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (id, self, parameters, false)!;
 		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Invoke (id, self, parameters, false));
 	}
 
@@ -188,11 +175,6 @@ namespace Java.Interop {
 		}
 
 		public unsafe void InvokeVoidMethod (string id, JniArgumentValue* parameters) => Invoke (id, parameters);
-		public unsafe bool InvokeBooleanMethod (string id, JniArgumentValue* parameters) => (bool) Invoke (id, parameters)!;
-		public unsafe int InvokeInt32Method (string id, JniArgumentValue* parameters) => (int) Invoke (id, parameters)!;
-		public unsafe long InvokeInt64Method (string id, JniArgumentValue* parameters) => (long) Invoke (id, parameters)!;
-		public unsafe float InvokeSingleMethod (string id, JniArgumentValue* parameters) => (float) Invoke (id, parameters)!;
-		public unsafe double InvokeDoubleMethod (string id, JniArgumentValue* parameters) => (double) Invoke (id, parameters)!;
 		public unsafe JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* parameters) => new JniObjectReference (Vm.Handle (Invoke (id, parameters)));
 	}
 
@@ -208,10 +190,6 @@ namespace Java.Interop {
 		}
 
 		public bool GetBooleanValue (string id) => (bool) Get (id)!;
-		public int GetInt32Value (string id) => (int) Get (id)!;
-		public long GetInt64Value (string id) => (long) Get (id)!;
-		public float GetSingleValue (string id) => (float) Get (id)!;
-		public double GetDoubleValue (string id) => (double) Get (id)!;
 		public JniObjectReference GetObjectValue (string id) => new JniObjectReference (Vm.Handle (Get (id)));
 	}
 
