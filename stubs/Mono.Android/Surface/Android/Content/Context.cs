@@ -10,12 +10,6 @@ namespace Android.Content {
 	public partial class Context : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public unsafe string? PackageName {

@@ -3,19 +3,10 @@
 // Only the member the bindings call.
 using System;
 using System.IO;
-using Java.Interop;
 
 namespace Android.Runtime {
 	[Register ("mono/android/runtime/InputStreamAdapter", DoNotGenerateAcw=true)]
 	public class InputStreamAdapter : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("mono/android/runtime/InputStreamAdapter", typeof (InputStreamAdapter));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected InputStreamAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>A local reference to a new Java InputStream over the stream; null gives IntPtr.Zero.</summary>

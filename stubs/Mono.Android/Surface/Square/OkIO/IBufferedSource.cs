@@ -3,7 +3,6 @@
 // No members: nothing here calls one.
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Square.OkIO {
 	[global::Android.Runtime.Register ("okio/BufferedSource", "", "Square.OkIO.IBufferedSourceInvoker")]
@@ -12,48 +11,6 @@ namespace Square.OkIO {
 
 	[global::Android.Runtime.Register ("okio/BufferedSource", DoNotGenerateAcw=true)]
 	internal partial class IBufferedSourceInvoker : global::Java.Lang.Object, IBufferedSource {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("okio/BufferedSource", typeof (IBufferedSourceInvoker));
-
-		static IntPtr java_class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		/// <summary>
-		/// The runtime class of the wrapped object, so lookups use its concrete class.
-		/// </summary>
-		IntPtr class_ref;
-
-		public IBufferedSourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-			var c = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (c);
-			JNIEnv.DeleteLocalRef (c);
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			if (this.class_ref != IntPtr.Zero)
-				JNIEnv.DeleteGlobalRef (this.class_ref);
-			this.class_ref = IntPtr.Zero;
-			base.Dispose (disposing);
-		}
+		public IBufferedSourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }

@@ -10,12 +10,6 @@ namespace Android.Content.Res {
 	public class Resources : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/res/Resources", typeof (Resources));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register ("getIdentifier", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I", "")]

@@ -10,12 +10,6 @@ namespace Java.Util.Zip {
 	public class ZipInputStream : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/zip/ZipInputStream", typeof (ZipInputStream));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected ZipInputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "(Ljava/io/InputStream;)V", "")]
