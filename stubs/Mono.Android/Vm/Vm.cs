@@ -28,7 +28,6 @@ namespace JavaVm {
 			["java/lang/IllegalStateException"] = "java/lang/RuntimeException",
 			["java/lang/NullPointerException"] = "java/lang/RuntimeException",
 			["java/lang/ClassCastException"] = "java/lang/RuntimeException",
-			["java/lang/NumberFormatException"] = "java/lang/IllegalArgumentException",
 			["java/lang/AbstractMethodError"] = "java/lang/Error",
 			["java/lang/NoSuchMethodError"] = "java/lang/Error",
 			["java/lang/NoSuchFieldError"] = "java/lang/Error",

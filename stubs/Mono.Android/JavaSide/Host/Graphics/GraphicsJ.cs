@@ -4,8 +4,6 @@
 namespace JavaVm.Host.Graphics {
 	[JavaClass ("android/graphics/PointF")]
 	public class PointFJ : JObject {
-		public float x, y;
-
 		public PointFJ () {}
 	}
 

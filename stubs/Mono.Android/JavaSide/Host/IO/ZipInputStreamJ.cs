@@ -34,13 +34,6 @@ namespace JavaVm.Host.IO {
 		}
 
 		protected override Stream? Current => entry;
-
-		public override void close ()
-		{
-			entry?.Dispose ();
-			archive?.Dispose ();
-			input.close ();
-		}
 	}
 
 	[JavaClass ("java/util/zip/ZipEntry")]
@@ -50,7 +43,5 @@ namespace JavaVm.Host.IO {
 		public ZipEntryJ (string name) { this.name = name; }
 
 		public string getName () => name;
-
-		public override string toString () => name;
 	}
 }

@@ -9,8 +9,6 @@ namespace JavaVm.Host.Lang {
 
 		public FloatJ (float value) { this.value = value; }
 
-		public float floatValue () => value;
-
 		/// <summary>Java's float text: the shortest round-trip digits, always with a fraction part.</summary>
 		public static string toString (float f)
 		{

@@ -9,8 +9,6 @@ namespace JavaVm.Host.Lang {
 
 		public IntegerJ (int value) { this.value = value; }
 
-		public int intValue () => value;
-
 		public override string toString () => value.ToString (CultureInfo.InvariantCulture);
 
 		public override bool equals (object? o) => o is IntegerJ other && other.value == value;
