@@ -350,8 +350,7 @@ namespace Com.Airbnb.Lottie.Parser.Moshi
 			// Options is read from a borrowed handle, so the wrapper does not own or release the
 			// Java reference.
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Parser.Moshi.JsonReader.Options> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SelectName (p0);
-			return __ret;
+			return __this.SelectName (p0);
 		}
 #pragma warning restore 0169
 
@@ -415,7 +414,7 @@ namespace Com.Airbnb.Lottie.Parser.Moshi
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
- 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
 
@@ -487,14 +486,14 @@ namespace Com.Airbnb.Lottie.Parser.Moshi
 					__args [0] = new JniArgumentValue (native_strings);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Parser.Moshi.JsonReader.Options> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-						// The Java array is copied back into the managed array and its local
-						// reference freed only when strings is non-null, since only then was an
-						// array created.
-						if (strings != null) {
-							JNIEnv.CopyArray (native_strings, strings);
-							JNIEnv.DeleteLocalRef (native_strings);
-						}
+				} finally {
+					// The Java array is copied back into the managed array and its local
+					// reference freed only when strings is non-null, since only then was an
+					// array created.
+					if (strings != null) {
+						JNIEnv.CopyArray (native_strings, strings);
+						JNIEnv.DeleteLocalRef (native_strings);
+					}
 					global::System.GC.KeepAlive (strings);
 				}
 			}
