@@ -5,7 +5,7 @@ using Android.Widget;
 using Com.Github.Selnetor.Confetti;
 using Com.Github.Selnetor.Confetti.Confetto;
 
-// Confetti jobs C1-C4 on the stand-in host: a 1080 x 1920 container, and the host's frame clock
+// Confetti on the stand-in host: a 1080 x 1920 container, and the host's frame clock
 // (16 ms frames of virtual time) advanced by hand.
 static class ConfettiDemo {
 	static readonly int[] Colors = { unchecked ((int) 0xFFE53935), unchecked ((int) 0xFFFDD835), unchecked ((int) 0xFF1E88E5) };
@@ -16,13 +16,13 @@ static class ConfettiDemo {
 		var container = new FrameLayout (context);
 		container.Layout (0, 0, 1080, 1920);
 
-		// C1: an explosion from the middle, once, watched through the C# events (C4).
+		// An explosion from the middle, once, watched through the C# events.
 		var explosion = CommonConfetti.Explosion (container, 540, 960, Colors);
 		var burst = explosion.ConfettiManager!;
 		int enters = 0, exits = 0;
 		bool ended = false;
 		string? first = null;
-		burst.AnimationStart += (s, e) => Console.WriteLine ($"C1 explosion starts at {FrameClock.Now} ms");
+		burst.AnimationStart += (s, e) => Console.WriteLine ($"Explosion starts at {FrameClock.Now} ms");
 		burst.ConfettoEnter += (s, e) => { enters++; first ??= e.P0.ToString (); };
 		burst.ConfettoExit += (s, e) => exits++;
 		burst.AnimationEnd += (s, e) => ended = true;
@@ -33,18 +33,18 @@ static class ConfettiDemo {
 			FrameClock.Advance (16);
 		Console.WriteLine ($"   ends after {FrameClock.Now - start} ms: {exits} exited; views in the container: {container.ChildCount}");
 
-		// C2: rain along the top edge for half a second.
+		// Rain along the top edge for half a second.
 		var rain = CommonConfetti.RainingConfetti (container, Colors);
 		int drops = 0, landed = 0;
 		rain.ConfettiManager!.ConfettoEnter += (s, e) => drops++;
 		rain.ConfettiManager!.ConfettoExit += (s, e) => landed++;
 		rain.Stream (500);
 		FrameClock.Advance (1000);
-		Console.WriteLine ($"C2 rain (stream 500 ms): {drops} confetti after 1 s, {landed} out so far");
+		Console.WriteLine ($"Rain (stream 500 ms): {drops} confetti after 1 s, {landed} out so far");
 		FrameClock.Advance (5000);
 		Console.WriteLine ($"   after 6 s: {landed} out; views in the container: {container.ChildCount}");
 
-		// C3: a manager of one's own, with one's own confetti, heard by a listener adapter (C4).
+		// A manager of one's own, with one's own confetti, heard by a listener adapter.
 		var stars = new StarGenerator ();
 		var manager = new ConfettiManager (context, stars, new ConfettiSource (0, 0, 1080, 0), container);
 		var adapter = new EndListener (manager);
@@ -53,7 +53,7 @@ static class ConfettiDemo {
 			.SetTTL (2000).EnableFadeOut (new LinearInterpolator ())
 			.SetConfettiAnimationListener (adapter).Animate ();
 		FrameClock.Advance (3000);
-		Console.WriteLine ($"C3 custom manager, emitting without end: {stars.Made} stars made in 3 s");
+		Console.WriteLine ($"Custom manager, emitting without end: {stars.Made} stars made in 3 s");
 		manager.Terminate ();
 		Console.WriteLine ($"   terminated: listener heard the end {adapter.Ends} time(s); views in the container: {container.ChildCount}");
 	}

@@ -1,7 +1,7 @@
 using System;
 using Com.Airbnb.Lottie;
 
-// L1 and L2: loads one animation from a JSON string and one from the app's assets, and prints what
+// Loads one animation from a JSON string and one from the app's assets, and prints what
 // was parsed (or why the load failed).
 static class LottieDemo {
 	const string Json = "{\"v\":\"5.7.4\",\"fr\":25,\"ip\":0,\"op\":50,\"w\":64,\"h\":48," +

@@ -10,7 +10,7 @@ using Com.Github.Selnetor.Confetti.Confetto;
 using Xunit;
 
 namespace Bindings.Tests {
-	// Jobs C1-C4. Each test starts its animation on a frame boundary of the shared frame clock
+	// Each test starts its animation on a frame boundary of the shared frame clock
 	// (frames every 16 ms), so the frame a thing happens on is exact.
 	public class ConfettiTests {
 		static readonly int[] Colors = { unchecked ((int) 0xFFFF0000), unchecked ((int) 0xFF00FF00) };
@@ -99,7 +99,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void C1_ExplosionOneShotBurstsAndEnds ()
+		public void ExplosionOneShotBurstsAndEnds ()
 		{
 			var container = NewContainer ();
 			var explosion = CommonConfetti.Explosion (container, 540, 960, Colors);
@@ -117,7 +117,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void C2_RainingConfettiStreamsForTheDurationThenFallsOut ()
+		public void RainingConfettiStreamsForTheDurationThenFallsOut ()
 		{
 			var container = NewContainer ();
 			var rain = CommonConfetti.RainingConfetti (container, Colors);
@@ -135,7 +135,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void C2_InfiniteRainFromTheGivenSourceRunsUntilTerminate ()
+		public void InfiniteRainFromTheGivenSourceRunsUntilTerminate ()
 		{
 			var container = NewContainer ();
 			// A source just above the bottom edge: each confetto is out within a few frames.
@@ -154,7 +154,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void C3_CustomManagerCallsTheUsersGeneratorAndConfetti ()
+		public void CustomManagerCallsTheUsersGeneratorAndConfetti ()
 		{
 			var container = NewContainer ();
 			var generator = new SquareGenerator ();
@@ -240,7 +240,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void C4_AdapterReachesOnlyOverriddenCallbacksAndBaseDoesNotLoop ()
+		public void AdapterReachesOnlyOverriddenCallbacksAndBaseDoesNotLoop ()
 		{
 			var (manager, container) = NewManager (new ConfettiSource (500, 500));
 			var startOnly = new StartOnly (manager);
@@ -255,7 +255,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void C4_EventsAreRaisedUntilTheirHandlersAreRemoved ()
+		public void EventsAreRaisedUntilTheirHandlersAreRemoved ()
 		{
 			var (manager, _) = NewManager (new ConfettiSource (500, 500));
 			int starts = 0, enters = 0, exits = 0, ends = 0;

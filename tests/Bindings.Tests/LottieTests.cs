@@ -46,7 +46,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void L1_ParsesACompositionFromAJsonStringAStreamAndAJSONObject ()
+		public void ParsesACompositionFromAJsonStringAStreamAndAJSONObject ()
 		{
 			Assert.Equal (Parsed, Value (FromJsonStringSync (Json, null)));
 			Assert.Equal (Parsed, Value (FromJsonString (Json, null)!.Result));
@@ -64,7 +64,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void L2_LoadsJsonAndZipAssetsAndAMissingAssetFails ()
+		public void LoadsJsonAndZipAssetsAndAMissingAssetFails ()
 		{
 			Assert.Equal (Bounce, Value (FromAssetSync (App, "bounce.json", null)));
 			Assert.Equal (Bounce, Value (FromAsset (App, "bounce.zip", null)!.Result));
@@ -72,7 +72,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void L3_LoadsARawResourceByIdAndAnUnknownIdFails ()
+		public void LoadsARawResourceByIdAndAnUnknownIdFails ()
 		{
 			int id = App.Resources!.GetIdentifier ("spinner", "raw", App.PackageName);
 			const string spinner = "LottieComposition{w=120, h=120, frames=0.0-48.0, fps=24.0, v=5.7.4, layers=[Arc]}";
@@ -83,7 +83,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void L4_FetchesJsonOrZipOverHttpAndAFailedFetchGivesAnException ()
+		public void FetchesJsonOrZipOverHttpAndAFailedFetchGivesAnException ()
 		{
 			var probe = new TcpListener (IPAddress.Loopback, 0);
 			probe.Start ();
@@ -115,7 +115,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void L5_ReadsTheFirstJsonEntryOfAZipStreamAndAZipWithoutOneFails ()
+		public void ReadsTheFirstJsonEntryOfAZipStreamAndAZipWithoutOneFails ()
 		{
 			Assert.Equal (Parsed, Value (FromZipStreamSync (new ZipInputStream (Zip ("images/img_0.png", "png", "data.json", Json, "other.json", "{}")), null)));
 			Assert.EndsWith ("no .json entry", Error (FromZipStream (new ZipInputStream (Zip ("images/img_0.png", "png")), null)!.Result));
@@ -123,7 +123,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void L6_ACacheKeyGivesTheSameCompositionAgainAndTheSourceMakesTheDefaultKey ()
+		public void ACacheKeyGivesTheSameCompositionAgainAndTheSourceMakesTheDefaultKey ()
 		{
 			var first = FromJsonStringSync (Json, "l6")!.Value;
 			Assert.Same (first, FromJsonString ("{\"w\":1,\"h\":1}", "l6")!.Result!.Value);
