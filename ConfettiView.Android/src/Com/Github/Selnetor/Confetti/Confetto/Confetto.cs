@@ -149,8 +149,7 @@ namespace Com.Github.Selnetor.Confetti.Confetto
 				const string __id = "getHeight.()I";
 				try {
 					// Abstract in Java: always dispatched to the object's own class.
-					var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -161,8 +160,7 @@ namespace Com.Github.Selnetor.Confetti.Confetto
 			get {
 				const string __id = "getWidth.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				} finally {
 				}
 			}
