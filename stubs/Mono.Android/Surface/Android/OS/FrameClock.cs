@@ -1,5 +1,5 @@
 // Stand-in-only control, with no Android counterpart: it replaces real time for the host's frame
-// clock (the Choreographer stand-in, JavaSide/Host/View/ChoreographerJ.cs). Time here is virtual and
+// clock (the Choreographer stand-in, JavaSide/Host/Views/ChoreographerJ.cs). Time here is virtual and
 // moves only when a program advances it, so animations give exact, repeatable results and nothing
 // sleeps.
 namespace Android.OS {
