@@ -276,8 +276,7 @@ namespace Java.Interop {
 				return t.Assembly.GetType (invoker!.Replace ('/', '+'), true)!;
 			}
 			if (t.IsAbstract) {
-				var name = t.FullName + "Invoker";
-				return t.Assembly.GetType (name)
+				return t.Assembly.GetType (t.FullName + "Invoker")
 					?? t.Assembly.GetType ((t.DeclaringType != null ? t.DeclaringType.FullName + "+" : t.Namespace + ".") + t.Name + "Invoker")
 					?? throw new TypeLoadException ("no Invoker for " + t);
 			}

@@ -130,30 +130,30 @@ namespace JavaVm {
 		public static JClass? Find (string name)
 		{
 			lock (gate)
-				return ForNameLocked (name);
+				return FindLocked (name);
 		}
 
-		static JClass? ForNameLocked (string name)
+		static JClass? FindLocked (string name)
 		{
 			if (byName.TryGetValue (name, out var c))
 				return c;
 			Index ();
 			if (name.StartsWith ("[", StringComparison.Ordinal)) {
-				c = new JClass (name, ForNameLocked ("java/lang/Object"), null, false);
+				c = new JClass (name, FindLocked ("java/lang/Object"), null, false);
 			} else if (name == "java/lang/String") {
-				c = new JClass (name, ForNameLocked ("java/lang/Object"), typeof (string), false);
+				c = new JClass (name, FindLocked ("java/lang/Object"), typeof (string), false);
 			} else if (standIns!.TryGetValue (name, out var t)) {
 				var super = t == typeof (JObject) ? null : Of (t.BaseType!);
 				c = new JClass (name, super, t, false);
 				byName [name] = c;
 				foreach (var i in t.GetCustomAttribute<JavaClassAttribute> (false)!.Interfaces)
-					c.Interfaces.Add (ForNameLocked (i) ?? throw Vm.Throw ("java/lang/NoClassDefFoundError", i));
+					c.Interfaces.Add (FindLocked (i) ?? throw Vm.Throw ("java/lang/NoClassDefFoundError", i));
 				return c;
 			} else if (interfaces!.TryGetValue (name, out var extends)) {
 				c = new JClass (name, null, null, true);
 				byName [name] = c;
 				foreach (var i in extends)
-					c.Interfaces.Add (ForNameLocked (i) ?? throw Vm.Throw ("java/lang/NoClassDefFoundError", i));
+					c.Interfaces.Add (FindLocked (i) ?? throw Vm.Throw ("java/lang/NoClassDefFoundError", i));
 				return c;
 			} else {
 				return null;
@@ -262,13 +262,13 @@ namespace JavaVm {
 		}
 
 		/// <summary>The class for a managed type: its Java class if it is a binding type, else its ACW class.</summary>
-		internal static JClass ForManaged (Type type, Func<Type, JClass> makeAcw)
+		internal static JClass ForManaged (Type type, Func<Type, JClass> makeClass)
 		{
 			lock (gate) {
 				if (byManagedType.TryGetValue (type, out var c))
 					return c;
 			}
-			var made = makeAcw (type);
+			var made = makeClass (type);
 			lock (gate) {
 				if (byManagedType.TryGetValue (type, out var c))
 					return c;

@@ -156,8 +156,7 @@ namespace JavaVm.Lottie {
 			if (closed)
 				throw Vm.Throw ("java/lang/IllegalStateException", "JsonReader is closed");
 			if (entries == null) {
-				var bytes = json ?? (byte[]) Vm.Call (source!, "readByteArray", "()[B")!;
-				entries = Tokenise (bytes);
+				entries = Tokenise (json ?? (byte[]) Vm.Call (source!, "readByteArray", "()[B")!);
 				json = null;
 			}
 			if (pos == entries.Count)
